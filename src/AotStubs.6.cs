@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// reflection; nothing here needs a real call site or meaningful results.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Inequality on MacroScriptableObject resolves to the UnityEngine.Object operator, hence
