@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
-            // Each local carries a unique numbered name across the whole class. New stubs should
+            // Each local carries a unique numbered name across this file. New stubs should
             // continue the numbering rather than reuse a name.
             UnityEngine.Object unityobject8 = default;
             var unityboolean5 = (bool)unityobject8;
@@ -654,8 +654,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityobject94 = default;
             UnityEngine.Object unityobject95 = default;
-            // Only the truth test and equality are listed for TMP_Asset. Any other operator a
-            // graph uses on it needs its own stub in this same form.
+            // The truth test and equality for TMP_Asset are here, its inequality in AotStubs.5.cs.
+            // Any other operator a graph uses on it needs its own stub in this same form.
             var unityboolean57 = unityobject94 == unityobject95;
             var inv56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             inv56.Invoke(null, unityobject94, unityobject95);
