@@ -654,8 +654,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityobject94 = default;
             UnityEngine.Object unityobject95 = default;
-            // The truth test and equality for TMP_Asset are here, its inequality in AotStubs.5.cs.
-            // Any other operator a graph uses on it needs its own stub in this same form.
+            // The truth test and equality for TMP_Asset are here, its inequality in
+            // AotStubs.TextMeshProAndVisualScripting.cs. Any other operator a graph uses on it needs
+            // its own stub in this same form.
             var unityboolean57 = unityobject94 == unityobject95;
             var inv56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             inv56.Invoke(null, unityobject94, unityobject95);
