@@ -34,13 +34,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object inputs first, then the System.Boolean result. An ahead-of-time
             // build cannot create a closed generic type at runtime, so this exact instantiation
             // has to appear in compiled code.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // Calling the two-argument Invoke overload makes it compiled for this instantiation.
             // The first argument is null because a static operator has no instance.
-            arg0.Invoke(null, p0, p1);
+            invoker.Invoke(null, p0, p1);
             // The zero-argument overload is referenced too, so both Invoke entry points exist for
             // this instantiation whichever one is called.
-            arg0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -58,9 +58,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This names the same closed invoker type as the equality stubs. The compiler emits
             // one such type however many stubs name it, so removing a single stub keeps it alive
             // while any other stub remains.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -77,11 +77,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the one-input form: UnityEngine.Object in, System.Boolean out. It pairs with
             // the one-argument Invoke below rather than the two-argument one used by the
             // comparison stubs.
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // This single-argument call is the overload that evaluates a conversion. The null
             // again stands for the missing instance.
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -109,9 +109,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -134,9 +134,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -267,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -325,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -397,9 +397,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -422,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -447,9 +447,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -458,9 +458,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -469,9 +469,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -519,9 +519,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -530,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -541,9 +541,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -555,9 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -566,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -577,9 +577,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -591,9 +591,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -602,9 +602,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -649,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -674,9 +674,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -685,9 +685,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -699,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -710,9 +710,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -721,9 +721,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 != p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -735,9 +735,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             System.Boolean a0 = p0;
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -751,9 +751,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
             var a0 = p0 == p1;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> arg0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            arg0.Invoke(null, p0, p1);
-            arg0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
     }
 }
