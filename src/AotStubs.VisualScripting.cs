@@ -1,5 +1,3 @@
-using System.Reflection;
-using Unity.VisualScripting.Generated.Aot;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot
@@ -27,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = unityEngine_Object != unityEngine_Object2;
             // The invoker is built from a null MethodInfo because only its closed generic type,
             // with these argument types, has to be compiled into the build; no method is bound.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke overloads are named so that the argument-taking overload and the
             // array-form overload are each generated for this generic instantiation.
             invoker.Invoke(null, unityEngine_Object, unityEngine_Object2);
@@ -43,7 +41,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)unityEngine_Object;
             // The single-argument invoker matches the truth test: one UnityEngine.Object in, bool
             // out.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object);
             invoker.Invoke(null);
         }
@@ -56,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The == used by StateGraphAsset comparisons is the UnityEngine.Object operator, so
             // the stub references that one.
             _ = unityEngine_Object == unityEngine_Object2;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object, unityEngine_Object2);
             invoker.Invoke(null);
         }
@@ -67,7 +65,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngine_Object = null;
             UnityEngine.Object unityEngine_Object2 = null;
             _ = unityEngine_Object != unityEngine_Object2;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object, unityEngine_Object2);
             invoker.Invoke(null);
         }
@@ -79,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // pattern under its own name.
             UnityEngine.Object unityEngine_Object = null;
             _ = (bool)unityEngine_Object;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object);
             invoker.Invoke(null);
         }
@@ -90,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngine_Object = null;
             UnityEngine.Object unityEngine_Object2 = null;
             _ = unityEngine_Object == unityEngine_Object2;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object, unityEngine_Object2);
             invoker.Invoke(null);
         }
@@ -101,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngine_Object = null;
             UnityEngine.Object unityEngine_Object2 = null;
             _ = unityEngine_Object != unityEngine_Object2;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object, unityEngine_Object2);
             invoker.Invoke(null);
         }
@@ -116,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityEngine_Object = null;
             _ = (bool)unityEngine_Object;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object);
             invoker.Invoke(null);
         }
@@ -127,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngine_Object = null;
             UnityEngine.Object unityEngine_Object2 = null;
             _ = unityEngine_Object == unityEngine_Object2;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object, unityEngine_Object2);
             invoker.Invoke(null);
         }
@@ -138,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngine_Object = null;
             UnityEngine.Object unityEngine_Object2 = null;
             _ = unityEngine_Object != unityEngine_Object2;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object, unityEngine_Object2);
             invoker.Invoke(null);
         }
@@ -148,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityEngine_Object = null;
             _ = (bool)unityEngine_Object;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object);
             invoker.Invoke(null);
         }
@@ -159,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngine_Object = null;
             UnityEngine.Object unityEngine_Object2 = null;
             _ = unityEngine_Object == unityEngine_Object2;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object, unityEngine_Object2);
             invoker.Invoke(null);
         }
@@ -170,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityEngine_Object = null;
             UnityEngine.Object unityEngine_Object2 = null;
             _ = unityEngine_Object != unityEngine_Object2;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object, unityEngine_Object2);
             invoker.Invoke(null);
         }
