@@ -4,7 +4,6 @@ namespace Unity.VisualScripting.Generated.Aot
     using UnityEngine;
     using Unity.VisualScripting;
     using UnityEngine.Scripting;
-    using UnityEngine.UI;
 
     public partial class AotStubs
     {
